@@ -10,7 +10,7 @@ public class ProtoSerializerTests
 {
     private readonly ProtoSerializer model = new ProtoSerializer();
 
-    private static byte[] Write(ProtoSerializer model, object value)
+    private byte[] Write(object value)
     {
         var stream = new MemoryStream();
         model.Serialize(stream, value);
@@ -29,18 +29,18 @@ public class ProtoSerializerTests
 
         Assert.False(model.IsDefined(typeof(StringBuilder)));
         Assert.False(model.CanSerialize(typeof(StringBuilder)));
-        Assert.Throws<InvalidOperationException>(() => Write(model, new StringBuilder()));
+        Assert.Throws<InvalidOperationException>(() => Write(new StringBuilder()));
     }
 
     [Fact]
     public void EnumAndMessageRoundTrip()
     {
-        byte[] bytes = Write(model, (ApplyToClanReply.Status)3);
+        byte[] bytes = Write((ApplyToClanReply.Status)3);
         Assert.Equal(new byte[] { 0x08, 0x03 }, bytes);
         object status = model.Deserialize(new MemoryStream(bytes), null, typeof(ApplyToClanReply.Status));
         Assert.Equal((ApplyToClanReply.Status)3, status);
 
-        bytes = Write(model, new AccountLinkRequest());
+        bytes = Write(new AccountLinkRequest());
         Assert.Empty(bytes);
         object message = model.Deserialize(new MemoryStream(bytes), null, typeof(AccountLinkRequest));
         Assert.IsType<AccountLinkRequest>(message);

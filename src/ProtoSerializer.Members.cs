@@ -6,6 +6,13 @@ using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
+    // The table read the other way, key to type, for Deserialize. A nested class, so that it is
+    // built once, after the static constructor has filled knownTypes.
+    private static class TypesByKey
+    {
+        internal static readonly Type[] Types = knownTypes.OrderBy(entry => entry.Value).Select(entry => entry.Key).ToArray();
+    }
+
     protected override int GetKeyImpl(Type key)
     {
         int index;
@@ -25,7 +32,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 
     protected override object Deserialize(int key, object value, ProtoReader source)
     {
-        Type type = knownTypes.First(entry => entry.Value == key).Key;
+        Type type = TypesByKey.Types[key];
         // For an enum protobuf-net has already read the field header; only the number is left.
         if (type.IsEnum) return Enum.ToObject(type, source.ReadInt32());
         if (value == null) value = Activator.CreateInstance(type);

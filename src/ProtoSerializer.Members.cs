@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ProtoBuf;
-using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
